@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace PriteRix
+{
+    // PLACEHOLDER: to be replaced by the real dialog
+    public partial class frmNoiceCurrDate : Form
+    {
+        public string NoiceID;
+        public bool IsFirstRec;
+    }
+}
