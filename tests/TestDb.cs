@@ -28,6 +28,47 @@ namespace PriteRix.Tests
         }
 
         /// <summary>
+        /// Runs action, which opens a modal window (a MessageBox or a dialog); once that window
+        /// is open, onShown gets it on the UI thread and must close it. Returns the window.
+        /// </summary>
+        public static Form WhileModal(Action action, Action<Form> onShown)
+        {
+            Form shown = null;
+            int before = Application.OpenForms.Count;
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                if (shown == null && Application.OpenForms.Count > before)
+                {
+                    timer.Stop();
+                    shown = Application.OpenForms[Application.OpenForms.Count - 1];
+                    onShown(shown);
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return shown;
+        }
+
+        /// <summary>
+        /// Runs action, which shows a MessageBox; answers it and returns its text.
+        /// </summary>
+        public static string AnswerMessageBox(Action action, DialogResult answer)
+        {
+            Form box = WhileModal(action, f => f.DialogResult = answer);
+            return box == null ? null : Field<string>(box, "msgbox_text");
+        }
+
+        /// <summary>
         /// Runs the form's Load handler without showing it.
         /// </summary>
         public static void Load(Form form)
