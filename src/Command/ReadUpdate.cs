@@ -1,5 +1,5 @@
 using System;
-using System.Windows.Forms;
+using System.IO;
 
 namespace PriteRix.Command
 {
@@ -15,7 +15,7 @@ namespace PriteRix.Command
         {
             try
             {
-                XmlFiles localList = new XmlFiles(Application.StartupPath + "\\UpdateList.xml");
+                XmlFiles localList = new XmlFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateList.xml"));
                 string url = localList.GetNodeValue("//Url");
                 DateTime localTime = DateTime.Parse(localList.GetNodeValue("//LastUpdateTime"));
 
