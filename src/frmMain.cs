@@ -760,6 +760,10 @@ namespace PriteRix
                     "' AND DT_NoiceEndDate >='" + CurrDate +
                     "' Order BY DT_OpDate DESC");
 
+            //移除上次加入的提醒标签
+            for (int i = NoicePanel.Controls.Count - 1; i >= 0; i--)
+                if (NoicePanel.Controls[i] != lbNoiceNum && NoicePanel.Controls[i] != lbMore) NoicePanel.Controls[i].Dispose();
+
             lbNoiceNum.Visible = true;
 
             if (DtTemp.Rows.Count > 0)
