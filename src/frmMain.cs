@@ -509,7 +509,7 @@ namespace PriteRix
                         cWeb = null;
 
                         //然后删除树显示
-                        treeWebNode.Nodes.Remove(selectedNode);
+                        selectedNode.Remove();
                     }
                 }
             }
@@ -902,7 +902,7 @@ namespace PriteRix
                 {
                     if (cTree.DelTreeNode())
                     {
-                        treeWebNode.Nodes.Remove(SelectedNode);
+                        SelectedNode.Remove();
                     }
                     else
                     {
@@ -1001,7 +1001,7 @@ namespace PriteRix
 
                         if (cTree.ModifyParentTreeID())
                         {
-                            treeWebNode.Nodes.Remove(CutNode);
+                            CutNode.Remove();
                             SelectedNode.Nodes.Add(CutNode);
                         }
                         else
@@ -1019,7 +1019,7 @@ namespace PriteRix
 
                         if (cWeb.ModifyWebAddressForTreeID())
                         {
-                            treeWebNode.Nodes.Remove(CutNode);
+                            CutNode.Remove();
                             SelectedNode.Nodes.Add(CutNode);
                         }
                         else
