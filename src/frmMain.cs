@@ -509,7 +509,7 @@ namespace PriteRix
                         cWeb = null;
 
                         //然后删除树显示
-                        treeWebNode.Nodes.Remove(selectedNode);
+                        selectedNode.Remove();
                     }
                 }
             }
@@ -906,7 +906,7 @@ namespace PriteRix
                 {
                     if (cTree.DelTreeNode())
                     {
-                        treeWebNode.Nodes.Remove(SelectedNode);
+                        SelectedNode.Remove();
                     }
                     else
                     {
@@ -1005,7 +1005,7 @@ namespace PriteRix
 
                         if (cTree.ModifyParentTreeID())
                         {
-                            treeWebNode.Nodes.Remove(CutNode);
+                            CutNode.Remove();
                             SelectedNode.Nodes.Add(CutNode);
                         }
                         else
@@ -1023,7 +1023,7 @@ namespace PriteRix
 
                         if (cWeb.ModifyWebAddressForTreeID())
                         {
-                            treeWebNode.Nodes.Remove(CutNode);
+                            CutNode.Remove();
                             SelectedNode.Nodes.Add(CutNode);
                         }
                         else
