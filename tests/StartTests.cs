@@ -170,5 +170,56 @@ namespace PriteRix.Tests
             cNoice.NoiceID = "";
             Assert.False(cNoice.DelNoice());
         }
+
+        [Fact]
+        public void FullScreenHidesAndShowsTree()
+        {
+            TestDb.Reset();
+            using (frmMain frm = new frmMain())
+            {
+                TestDb.Load(frm);
+                SplitContainer split = TestDb.Field<SplitContainer>(frm, "splitContainer1");
+                ToolStripButton btnNoShowAdds = TestDb.Field<ToolStripButton>(frm, "btnNoShowAdds");
+                btnNoShowAdds.PerformClick();
+                Assert.True(split.Panel1Collapsed);
+                btnNoShowAdds.PerformClick();
+                Assert.False(split.Panel1Collapsed);
+            }
+        }
+
+        [Fact]
+        public void ClosingHidesToTrayAndTrayMenuShowsAgain()
+        {
+            TestDb.Reset();
+            using (frmMain frm = new frmMain())
+            {
+                frm.Show();
+                frm.Close();
+                Assert.False(frm.IsDisposed);
+                Assert.False(frm.Visible);
+
+                TestDb.Call(frm, "PopNolmal_Click", null, EventArgs.Empty);
+                Assert.True(frm.Visible);
+            }
+        }
+
+        [Fact]
+        public void AboutShowsTitleAndDescription()
+        {
+            TestDb.Reset();
+            using (frmMain frm = new frmMain())
+            {
+                string title = null, memo = null;
+                TestDb.WhileModal(() => TestDb.Call(frm, "mnuAbout_Click", null, EventArgs.Empty), f =>
+                {
+                    title = TestDb.Field<Label>(f, "lbTitle").Text;
+                    memo = TestDb.Field<Label>(f, "lbMemo").Text;
+                    f.Close();
+                });
+                Assert.Equal(frm.Text, title);
+                Assert.Equal(TestDb.Field<ToolStripStatusLabel>(frm, "toolStripStatusLabel1").Text, memo);
+                Assert.NotEqual("", memo);
+            }
+        }
     }
 }
