@@ -68,7 +68,7 @@ namespace PriteRix
 
         private void frmMain_Load(object sender, EventArgs e)
         {
-            statusCurrDate.Text = "当前时间：" + string.Format("{0:yyyy-MM-dd hh:mm:ss}", DateTime.Now)
+            statusCurrDate.Text = "当前时间：" + string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now)
                 + "  农历：" + GetNL();
 
             splitContainer1.SplitterDistance = 230;
@@ -390,8 +390,9 @@ namespace PriteRix
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -527,7 +528,7 @@ namespace PriteRix
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            statusCurrDate.Text = "当前时间：" + string.Format("{0:yyyy-MM-dd hh:mm:ss}", DateTime.Now)
+            statusCurrDate.Text = "当前时间：" + string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now)
                 + "  农历：" + GetNL();
         }
 
@@ -894,6 +895,10 @@ namespace PriteRix
                             {
                                 ParentNode.Nodes.Remove(SelectedNode);
                             }
+                            else
+                            {
+                                SelectedNode.Remove();
+                            }
 
                         }
                         else
@@ -1036,9 +1041,9 @@ namespace PriteRix
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                MessageBox.Show(ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -1105,6 +1110,7 @@ namespace PriteRix
                     string TreeID = RowsTemp[0]["TreeID"].ToString();
                     string TreeName = RowsTemp[0]["TreeName"].ToString();
 
+                    treeWebNode.Nodes.Clear();
                     TreeNode FirstNode = treeWebNode.Nodes.Add(TreeID, TreeName);
 
                     FirstNode.ImageIndex = 0;
@@ -1296,12 +1302,16 @@ namespace PriteRix
                 {
                     HtmlElement UserElo = this.webBrowse.Document.GetElementById(UserNameID);
 
-                    UserElo.SetAttribute("value", this.toolTxtUserName.Text);
+                    if (UserElo != null)
+                        UserElo.SetAttribute("value", this.toolTxtUserName.Text);
                 }
 
                 if (PassWordID != "")
                 {
-                    this.webBrowse.Document.GetElementById(PassWordID).SetAttribute("value", this.toolTxtPassWord.Text);
+                    HtmlElement PassWordElo = this.webBrowse.Document.GetElementById(PassWordID);
+
+                    if (PassWordElo != null)
+                        PassWordElo.SetAttribute("value", this.toolTxtPassWord.Text);
                 }
 
                 this.timeSetUserAndPassWord.Enabled = false;

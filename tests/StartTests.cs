@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using PriteRix.Command;
 using PriteRix.DAL;
+using PriteRix.DBTools;
 using Xunit;
 
 namespace PriteRix.Tests
@@ -35,6 +36,10 @@ namespace PriteRix.Tests
                 Assert.Equal("提醒(1条)：", TestDb.Field<Label>(frm, "lbNoiceNum").Text);
                 Assert.Contains(TestDb.Field<Panel>(frm, "NoicePanel").Controls.Cast<Control>(), c => c.Text == "交电费");
                 Assert.Contains("农历：" + CNDate.GetLunarCalendar(DateTime.Now), TestDb.Field<ToolStripStatusLabel>(frm, "statusCurrDate").Text);
+
+                // exporting the tree shows the same tree again, once
+                TestDb.Call(frm, "MnuExportTree_Click", null, EventArgs.Empty);
+                Assert.Single(tree.Nodes);
             }
         }
 
@@ -166,9 +171,13 @@ namespace PriteRix.Tests
             Assert.True(cNoice.DelNoice());
             Assert.Equal(new[] { "一" }, cNoice.GetNoice("").Rows.Cast<System.Data.DataRow>().Select(r => r["TX_NoiceTitle"].ToString()));
 
-            // a statement that fails
+            // an ID that is not a number is a value, not SQL: the statement runs and deletes nothing
             cNoice.NoiceID = "";
-            Assert.False(cNoice.DelNoice());
+            Assert.True(cNoice.DelNoice());
+            Assert.Equal(1, cNoice.GetNoice("").Rows.Count);
+
+            // a statement that fails
+            Assert.False(SQLDBTools.ExecSQL("DELETE * FROM NoSuchTable"));
         }
 
         [Fact]

@@ -155,6 +155,18 @@ namespace PriteRix.Tests
                 Assert.Equal(1, new TreeClass().GetTree().Rows.Count);
                 Assert.Equal(0, new WebAddressClass().GetWebAddress().Rows.Count);
             }
+
+            // the root with a category under it: it goes from the tree as from the database
+            NewTree("1", "剩下");
+            using (frmMain frm = new frmMain())
+            {
+                TestDb.Load(frm);
+                TreeView tree = TestDb.Field<TreeView>(frm, "treeWebNode");
+                tree.SelectedNode = tree.Nodes[0];
+                TestDb.AnswerMessageBox(() => Call(frm, "MnuDelAddressCalss_Click"), DialogResult.Yes);
+                Assert.Empty(tree.Nodes);
+                Assert.Equal(0, new TreeClass().GetTree().Rows.Count);
+            }
         }
 
         [Fact]

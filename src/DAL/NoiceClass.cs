@@ -132,9 +132,9 @@ namespace PriteRix.DAL
         public Boolean ModifyNoice()
         {
             strSQL = "UPDATE Noice SET TX_NoiceTitle='" + SqlText(NoiceTitle) + "',TX_NoiceMemo='" + SqlText(NoiceMemo)
-                    + "',DT_NoiceStartDate='" + SqlText(NoiceStartDate) + "',DT_NoiceEndDate='" + SqlText(NoiceEndDate) + "' WHERE ID_Noice=" + NoiceID;
+                    + "',DT_NoiceStartDate='" + SqlText(NoiceStartDate) + "',DT_NoiceEndDate='" + SqlText(NoiceEndDate) + "' WHERE ID_Noice=?";
 
-            return SQLDBTools.ExecSQL(strSQL);
+            return SQLDBTools.ExecSQL(strSQL, NoiceID);
         }
 
         /// <summary>
@@ -143,8 +143,8 @@ namespace PriteRix.DAL
         /// <returns>Boolean is successed</returns>
         public Boolean DelNoice()
         {
-            strSQL = "DELETE * FROM Noice WHERE ID_Noice=" + NoiceID;
-            return SQLDBTools.ExecSQL(strSQL);
+            strSQL = "DELETE * FROM Noice WHERE ID_Noice=?";
+            return SQLDBTools.ExecSQL(strSQL, NoiceID);
         }
 
         private static string SqlText(string value)

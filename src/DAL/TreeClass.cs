@@ -87,9 +87,9 @@ namespace PriteRix.DAL
 		public Boolean CreateTreeNode()
 		{
 			strSQL="INSERT INTO Tree (TreeID,ParentTreeID,TreeName,TreeMemo,TreeXH) VALUES ("
-				+ GetTreeID() + "," + ParentTreeID + ",'" + SqlText(TreeName) + "','" + SqlText(TreeMemo) + "'," + GetTreeXH(ParentTreeID) + ")";
+				+ GetTreeID() + ",?,'" + SqlText(TreeName) + "','" + SqlText(TreeMemo) + "'," + GetTreeXH(ParentTreeID) + ")";
 
-			return SQLDBTools.ExecSQL(strSQL);
+			return SQLDBTools.ExecSQL(strSQL, ParentTreeID);
 
 		}
 
@@ -99,12 +99,12 @@ namespace PriteRix.DAL
 		/// <returns>Boolean isSuccessed</returns>
 		public Boolean ModifyTreeNode()
 		{
-			strSQL="UPDATE Tree SET ParentTreeID=" + ParentTreeID + ",TreeName='" + SqlText(TreeName)  
+			strSQL="UPDATE Tree SET ParentTreeID=?,TreeName='" + SqlText(TreeName)  
 				+ "',TreeMemo='" + SqlText(TreeMemo)
-				+ "',TreeXH=" + TreeXH
-				+ " WHERE TreeID=" + TreeID + "";
+				+ "',TreeXH=?"
+				+ " WHERE TreeID=?";
 			
-			return SQLDBTools.ExecSQL(strSQL);
+			return SQLDBTools.ExecSQL(strSQL, ParentTreeID, TreeXH, TreeID);
 		}
 
 		/// <summary>
@@ -113,10 +113,10 @@ namespace PriteRix.DAL
 		/// <returns>Boolean isSuccessed</returns>
 		public Boolean ModifyParentTreeID()
 		{
-			strSQL="UPDATE Tree SET ParentTreeID=" + ParentTreeID 
-				+ " WHERE TreeID=" + TreeID + "";
+			strSQL="UPDATE Tree SET ParentTreeID=?"
+				+ " WHERE TreeID=?";
 			
-			return SQLDBTools.ExecSQL(strSQL);
+			return SQLDBTools.ExecSQL(strSQL, ParentTreeID, TreeID);
 		}
 
 		/// <summary>
@@ -142,10 +142,10 @@ namespace PriteRix.DAL
 		/// <returns>最大TreeXH</returns>
 		public string GetTreeXH(string ParentTreeID)
 		{
-			strSQL="SELECT MAX(TreeXH) FROM Tree WHERE ParentTreeID=" + ParentTreeID;
+			strSQL="SELECT MAX(TreeXH) FROM Tree WHERE ParentTreeID=?";
 
 			DataTable objDT=new DataTable();
-			objDT=SQLDBTools.GetTable(strSQL);
+			objDT=SQLDBTools.GetTable(strSQL, ParentTreeID);
 			if(objDT.Rows[0][0].ToString() !="")
 				return Convert.ToString(Convert.ToInt32(objDT.Rows[0][0])+1);
 			else
@@ -158,10 +158,10 @@ namespace PriteRix.DAL
 		/// <returns>包含指定數據的DataTable</returns>
 		public DataTable GetTreeByTreeID()
 		{
-			strSQL="SELECT * FROM Tree WHERE TreeID=" + TreeID;
+			strSQL="SELECT * FROM Tree WHERE TreeID=?";
 
 			DataTable objDT=new DataTable();
-			objDT=SQLDBTools.GetTable(strSQL);
+			objDT=SQLDBTools.GetTable(strSQL, TreeID);
 			return objDT;
 		}
 
@@ -193,25 +193,25 @@ namespace PriteRix.DAL
 		private void DelTreeAndAddress(DataTable objDT,string TreeID)
 		{
 
-			DataRow[] objDR=objDT.Select("ParentTreeID=" + TreeID);
+			DataRow[] objDR=objDT.Select("ParentTreeID='" + SqlText(TreeID) + "'");
 			
 			if(objDR.Length>0)
 				for(int i=0;i<objDR.Length;i++)
 				{
 					DelTreeAndAddress(objDT,objDR[i]["TreeID"].ToString());
-					strSQL="DELETE * FROM WebAddress WHERE TreeID=" + TreeID;
-					SQLDBTools.ExecSQL(strSQL);
+					strSQL="DELETE * FROM WebAddress WHERE TreeID=?";
+					SQLDBTools.ExecSQL(strSQL, TreeID);
 
-					strSQL="DELETE * FROM Tree WHERE TreeID=" + TreeID;
-					SQLDBTools.ExecSQL(strSQL);
+					strSQL="DELETE * FROM Tree WHERE TreeID=?";
+					SQLDBTools.ExecSQL(strSQL, TreeID);
 				}
 			else
 			{
-				strSQL="DELETE * FROM WebAddress WHERE TreeID=" + TreeID;
-				SQLDBTools.ExecSQL(strSQL);
+				strSQL="DELETE * FROM WebAddress WHERE TreeID=?";
+				SQLDBTools.ExecSQL(strSQL, TreeID);
 
-				strSQL="DELETE * FROM Tree WHERE TreeID=" + TreeID;
-				SQLDBTools.ExecSQL(strSQL);
+				strSQL="DELETE * FROM Tree WHERE TreeID=?";
+				SQLDBTools.ExecSQL(strSQL, TreeID);
 
 			}
 		}
@@ -222,8 +222,8 @@ namespace PriteRix.DAL
 		/// <returns>Boolean isSuccessed</returns>
 		public Boolean DelTreeNode()
 		{
-			strSQL="DELETE * FROM Tree WHERE TreeID=" + TreeID ;
-			return SQLDBTools.ExecSQL(strSQL);
+			strSQL="DELETE * FROM Tree WHERE TreeID=?";
+			return SQLDBTools.ExecSQL(strSQL, TreeID);
 		}
 
 		private static string SqlText(string value)

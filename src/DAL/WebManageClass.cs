@@ -99,9 +99,9 @@ namespace PriteRix.DAL
 
 			strSQL="INSERT INTO WebManager " + 
            		"(TX_WebName,TX_WebAddress,ME_WebMemo,DT_LastBrowse,ID_XH,TX_UserName,TX_PassWord) VALUES ('"
-				+ SqlText(WebName) + "','" + SqlText(WebAddress) + "','" + SqlText(WebMemo) + "','" + strToday + "'," + XH + ",'" + SqlText(UserName) + "','" + SqlText(PassWord) +"')";
+				+ SqlText(WebName) + "','" + SqlText(WebAddress) + "','" + SqlText(WebMemo) + "','" + strToday + "',?,'" + SqlText(UserName) + "','" + SqlText(PassWord) +"')";
 
-			return SQLDBTools.ExecSQL(strSQL);
+			return SQLDBTools.ExecSQL(strSQL, XH);
 
 		}
 
@@ -113,12 +113,12 @@ namespace PriteRix.DAL
 		{
 			strSQL="UPDATE WebManager SET TX_WebName='" + SqlText(WebName) + "',TX_WebAddress='" + SqlText(WebAddress) 
 				+ "',ME_WebMemo='" + SqlText(WebMemo) 
-				+ "',ID_XH=" + XH
+				+ "',ID_XH=?"
 				+ ",TX_UserName='" + SqlText(UserName)
 				+ "',TX_PassWord='" + SqlText(PassWord)+"'" 
-				+ " WHERE ID_WebID=" + WebID + "";
+				+ " WHERE ID_WebID=?";
 			
-			return SQLDBTools.ExecSQL(strSQL);
+			return SQLDBTools.ExecSQL(strSQL, XH, WebID);
 		}
 
 		/// <summary>
@@ -129,9 +129,9 @@ namespace PriteRix.DAL
 		{
 			string strToday=this.LastBrowse;
 
-			strSQL="UPDATE WebManager SET DT_LastBrowse='" + SqlText(strToday) + "' WHERE ID_WebID=" + WebID + "";
+			strSQL="UPDATE WebManager SET DT_LastBrowse='" + SqlText(strToday) + "' WHERE ID_WebID=?";
 
-			return SQLDBTools.ExecSQL(strSQL);
+			return SQLDBTools.ExecSQL(strSQL, WebID);
 		}
 
 		/// <summary>
@@ -155,10 +155,10 @@ namespace PriteRix.DAL
 		/// <returns>包含相應網站數據的DataTable</returns>
 		public DataTable GetWebInfo(string WebID)
 		{
-			strSQL="SELECT * FROM WebManager WHERE ID_WebID=" + WebID + "";
+			strSQL="SELECT * FROM WebManager WHERE ID_WebID=?";
 
 			DataTable objDT=new DataTable();
-			objDT=SQLDBTools.GetTable(strSQL);
+			objDT=SQLDBTools.GetTable(strSQL, WebID);
 
 			return objDT;
 		}
@@ -169,8 +169,8 @@ namespace PriteRix.DAL
 		/// <returns>Boolean isSuccessed</returns>
 		public Boolean DelWebInfo()
 		{
-			strSQL="DELETE FROM WebManager WHERE ID_WebID=" + WebID + "";
-			return SQLDBTools.ExecSQL(strSQL);
+			strSQL="DELETE FROM WebManager WHERE ID_WebID=?";
+			return SQLDBTools.ExecSQL(strSQL, WebID);
 		}
 
 		/// <summary>
@@ -179,21 +179,21 @@ namespace PriteRix.DAL
 		/// <returns>Boolean isSuccessed</returns>
 		public Boolean UpWebSit()
 		{
-			strSQL="SELECT TOP 1 * FROM WebManager WHERE ID_XH<" + XH + " ORDER BY ID_XH DESC";
+			strSQL="SELECT TOP 1 * FROM WebManager WHERE ID_XH<? ORDER BY ID_XH DESC";
 
 			DataTable objDT=new DataTable();
-			objDT=SQLDBTools.GetTable(strSQL);
+			objDT=SQLDBTools.GetTable(strSQL, XH);
  
 			if(objDT.Rows.Count>0)
 			{
 				string UpWebID=objDT.Rows[0]["ID_WebID"].ToString();
 				string UpXH=objDT.Rows[0]["ID_XH"].ToString();
 
-				strSQL="UPDATE WebManager SET ID_XH=" + UpXH + " WHERE ID_WebID=" + WebID ;
-				SQLDBTools.ExecSQL(strSQL);
+				strSQL="UPDATE WebManager SET ID_XH=? WHERE ID_WebID=?";
+				SQLDBTools.ExecSQL(strSQL, UpXH, WebID);
               
-				strSQL="UPDATE WebManager SET ID_XH=" + XH + " WHERE ID_WebID=" + UpWebID ;
-				SQLDBTools.ExecSQL(strSQL);
+				strSQL="UPDATE WebManager SET ID_XH=? WHERE ID_WebID=?";
+				SQLDBTools.ExecSQL(strSQL, XH, UpWebID);
 			}
 
 			return true;
@@ -205,21 +205,21 @@ namespace PriteRix.DAL
 		/// <returns>Boolean isSuccessed</returns>
 		public Boolean DnWebSit()
 		{
-			strSQL="SELECT TOP 1 * FROM WebManager WHERE ID_XH>" + XH + " ORDER BY ID_XH ASC";
+			strSQL="SELECT TOP 1 * FROM WebManager WHERE ID_XH>? ORDER BY ID_XH ASC";
 
 			DataTable objDT=new DataTable();
-			objDT=SQLDBTools.GetTable(strSQL);
+			objDT=SQLDBTools.GetTable(strSQL, XH);
  
 			if(objDT.Rows.Count>0)
 			{
 				string DnWebID=objDT.Rows[0]["ID_WebID"].ToString();
 				string DnXH=objDT.Rows[0]["ID_XH"].ToString();
 
-				strSQL="UPDATE WebManager SET ID_XH=" + DnXH + " WHERE ID_WebID=" + WebID ;
-				SQLDBTools.ExecSQL(strSQL);
+				strSQL="UPDATE WebManager SET ID_XH=? WHERE ID_WebID=?";
+				SQLDBTools.ExecSQL(strSQL, DnXH, WebID);
               
-				strSQL="UPDATE WebManager SET ID_XH=" + XH + " WHERE ID_WebID=" + DnWebID ;
-				SQLDBTools.ExecSQL(strSQL);
+				strSQL="UPDATE WebManager SET ID_XH=? WHERE ID_WebID=?";
+				SQLDBTools.ExecSQL(strSQL, XH, DnWebID);
 			}
 
 			return true;

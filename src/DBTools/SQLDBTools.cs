@@ -49,14 +49,26 @@ namespace PriteRix.DBTools
         }
 
         /// <summary>
+        /// 按顺序把 values 绑定到 SQL 中的 ? 参数
+        /// </summary>
+        private static void AddValues(SqliteCommand cmd, object[] values)
+        {
+            foreach (object value in values)
+            {
+                cmd.Parameters.Add(new SqliteParameter { Value = value });
+            }
+        }
+
+        /// <summary>
         /// 执行查询，返回结果表
         /// </summary>
-        public static DataTable GetTable(string sql)
+        public static DataTable GetTable(string sql, params object[] values)
         {
             DataTable dt = new DataTable();
             using (SqliteConnection conn = OpenConnection())
             using (SqliteDataAdapter da = new SqliteDataAdapter(ToSQLite(sql), conn))
             {
+                AddValues(da.SelectCommand, values);
                 da.Fill(dt);
             }
             return dt;
@@ -65,13 +77,14 @@ namespace PriteRix.DBTools
         /// <summary>
         /// 执行SQL语句，失败时返回false
         /// </summary>
-        public static bool ExecSQL(string sql)
+        public static bool ExecSQL(string sql, params object[] values)
         {
             try
             {
                 using (SqliteConnection conn = OpenConnection())
                 using (SqliteCommand cmd = new SqliteCommand(ToSQLite(sql), conn))
                 {
+                    AddValues(cmd, values);
                     cmd.ExecuteNonQuery();
                 }
                 return true;
